@@ -13,6 +13,7 @@ namespace svg2jpg {
     using System.Web.UI.WebControls.WebParts;
     using Svg;
     using SVGLib;
+    using SvgText = SVGLib.SvgText;
     
     public class _Default : System.Web.UI.Page
     {
@@ -34,7 +35,7 @@ namespace svg2jpg {
             try
             {
                 SvgDocument svgDocument = new SvgDocument();
-                SvgDocument.Open(stream).Draw().Save(Response.OutputStream, ImageFormat.Jpeg);
+                SvgDocument.Open<SvgDocument>(stream).Draw().Save(Response.OutputStream, ImageFormat.Jpeg);
             }
             catch(Exception Ex)
             {
@@ -63,7 +64,7 @@ namespace svg2jpg {
             MemoryStream stream = new MemoryStream(byteData);
             Response.ContentType = "image/jpeg";
             
-            SvgDocument svgDocument = SvgDocument.Open(stream);
+            SvgDocument svgDocument = SvgDocument.Open<SvgDocument>(stream);
             svgDocument.Draw().Save(Response.OutputStream, ImageFormat.Jpeg);
             Response.End();
         }
