@@ -45,6 +45,27 @@ namespace Tests
         }
 
         [Fact]
+        public void ArrowsTurnThePagesOfALongRoute()
+        {
+            using (var f = Route())
+            {
+                for (int i = 0; i < 12; i++)
+                {
+                    f["tbIns"] = "P" + i + " 90 10 1000 300";
+                    f.Click("btIns");
+                }
+                f.Click("btMtSolve");
+                var first = f.Get<PictureBox>("pbMt").Image;
+                Assert.Equal(new[] { false, true, false, true }, new[] { "btB", "btF", "btBt", "btFt" }.Select(b => f.Get<Button>(b).Enabled));
+                f.Click("btFt");
+                Assert.NotSame(first, f.Get<PictureBox>("pbMt").Image);
+                Assert.Equal(new[] { true, false, true, false }, new[] { "btB", "btF", "btBt", "btFt" }.Select(b => f.Get<Button>(b).Enabled));
+                f.Click("btB");
+                Assert.False(f.Get<Button>("btB").Enabled);
+            }
+        }
+
+        [Fact]
         public void InsertsBeforeTheCurrentLegAndDeletesIt()
         {
             using (var f = Route())

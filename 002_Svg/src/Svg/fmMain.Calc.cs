@@ -108,8 +108,8 @@ namespace SVG
 
 		private void cbTown_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			if (cbTown.SelectedIndex < 0) return;
-			string[] t = towns[cbTown.SelectedIndex] ?? new[] { "", "", "", "" };
+			string[] t = cbTown.SelectedIndex < 0 ? null : towns[cbTown.SelectedIndex];
+			if (t == null) return;
 			tbTown.Text = t[0];
 			tbLat.Text = t[1];
 			tbLon.Text = t[2];
