@@ -97,6 +97,8 @@ namespace Tests
         {
             using (var f = new FormDriver())
             {
+                f.Click("btS");
+                Assert.Equal("Введите W", f["tbManRez"]);
                 f.Type("tbWW", "300", "tbTmT", "10");
                 f.Click("btS");
                 Assert.Equal("50.0", f["tbSS"]);
