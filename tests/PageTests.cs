@@ -16,7 +16,7 @@ namespace Tests
     /// </summary>
     public class PageTests : IDisposable
     {
-        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+        static readonly string Root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(PageTests).Assembly.Location), "../../../.."));
         readonly int pagePort = FreePort(), svgPort = FreePort();
         readonly HttpListener svgServer = new HttpListener();
 
