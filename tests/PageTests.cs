@@ -12,7 +12,8 @@ namespace Tests
 {
     /// <summary>
     /// The svg2jpg page in its real host (001_svg2jpg/serve.sh: mono-fastcgi-server4 behind nginx),
-    /// fetching an SVG that the test serves itself on loopback.
+    /// fetching an SVG that the test serves itself on loopback: 127.0.0.1 is let through by the
+    /// page's setting, 127.0.0.2 is not.
     /// </summary>
     public class PageTests : IDisposable
     {
@@ -24,10 +25,11 @@ namespace Tests
         {
             Serve("");
             svgServer.Prefixes.Add("http://127.0.0.1:" + svgPort + "/");
+            svgServer.Prefixes.Add("http://127.0.0.2:" + svgPort + "/");
             svgServer.Start();
             new Thread(() =>
             {
-                byte[] svg = Encoding.ASCII.GetBytes("<svg xmlns='http://www.w3.org/2000/svg' width='120' height='80'><rect width='120' height='80' fill='red'/></svg>");
+                byte[] svg = Encoding.UTF8.GetBytes("<svg xmlns='http://www.w3.org/2000/svg' width='120' height='80'><title>Grüße</title><rect width='120' height='80' fill='red'/></svg>");
                 while (svgServer.IsListening)
                 {
                     try
@@ -59,7 +61,7 @@ namespace Tests
 
         void Serve(string how)
         {
-            var p = Process.Start(new ProcessStartInfo("bash", Path.Combine(Root, "001_svg2jpg/serve.sh") + " " + pagePort + " " + how) { UseShellExecute = false, RedirectStandardError = true });
+            var p = Process.Start(new ProcessStartInfo("bash", Path.Combine(Root, "001_svg2jpg/serve.sh") + " " + pagePort + " " + how) { UseShellExecute = false, RedirectStandardError = true, Environment = { ["SVG2JPG_INTERNAL_ADDRESSES"] = "127.0.0.1" } });
             string error = p.StandardError.ReadToEnd();
             p.WaitForExit();
             Assert.True(p.ExitCode == 0, error);
@@ -87,9 +89,9 @@ namespace Tests
         }
 
         [Fact]
-        public void NoUrlOrAWrongSchemeGivesTheErrorPicture()
+        public void NoUrlAWrongSchemeAnInternalAddressOrNoDocumentGivesTheErrorPicture()
         {
-            foreach (string query in new[] { "", "?url=ftp://127.0.0.1/x.svg" })
+            foreach (string query in new[] { "", "?url=ftp://127.0.0.1/x.svg", "?url=http://127.0.0.2:" + svgPort + "/x.svg", "?url=http://127.0.0.1:" + FreePort() + "/Straße.svg" })
                 using (Bitmap jpeg = Get(query))
                     Assert.Equal(new Size(300, 100), jpeg.Size);
         }

@@ -35,7 +35,7 @@ namespace svg2jpg {
             try
             {
                 SvgDocument svgDocument = new SvgDocument();
-                SvgDocument.Open<SvgDocument>(stream).Draw().Save(Response.OutputStream, ImageFormat.Jpeg);
+                using (Bitmap bitmap = SvgDocument.Open<SvgDocument>(stream).Draw()) bitmap.Save(Response.OutputStream, ImageFormat.Jpeg);
             }
             catch(Exception Ex)
             {
@@ -59,13 +59,12 @@ namespace svg2jpg {
             d.AddElement(root,t);
             
             string s = d.GetXML();
-            byte[] byteData = new byte[s.Length];
-            for (int i=0;i<s.Length;i++) byteData[i]=(byte) s[i];
+            byte[] byteData = Encoding.UTF8.GetBytes(s);
             MemoryStream stream = new MemoryStream(byteData);
             Response.ContentType = "image/jpeg";
             
             SvgDocument svgDocument = SvgDocument.Open<SvgDocument>(stream);
-            svgDocument.Draw().Save(Response.OutputStream, ImageFormat.Jpeg);
+            using (Bitmap bitmap = svgDocument.Draw()) bitmap.Save(Response.OutputStream, ImageFormat.Jpeg);
             Response.End();
         }
     
@@ -83,18 +82,45 @@ namespace svg2jpg {
             string[] seg = u.Segments;
             int start = seg.Length - 1;
             if (IsFile(seg[start])) start--;
-            WebRequest request = WebRequest.Create(u); 
             WebResponse response;
-            try {response = request.GetResponse();} 
+            try {
+                // redirects are followed here, so that PublicOnly sees each address
+                for (int i = 0; ; i++) {
+                    HttpWebRequest request = (HttpWebRequest)WebRequest.Create(u);
+                    request.AllowAutoRedirect = false;
+                    request.ServicePoint.BindIPEndPointDelegate = PublicOnly;
+                    response = request.GetResponse();
+                    if ((int)((HttpWebResponse)response).StatusCode / 100 != 3 || i == request.MaximumAutomaticRedirections) break;
+                    u = new Uri(u, response.Headers["Location"]);
+                    response.Close();
+                }
+            }
             catch(Exception e) {
                 Fehlermeldung("Dokument nicht gefunden\n"+Path);
                 return "";
             }
-            Stream s = response.GetResponseStream(); 
-            StreamReader sr = new StreamReader(s, Encoding.Default); 
-            string temp = sr.ReadToEnd();
-            s.Close();
-            return temp;
+            using (response) {
+                Stream s = response.GetResponseStream(); 
+                // Latin-1 keeps each byte as one char, so Page_Load gets the document's own bytes back
+                StreamReader sr = new StreamReader(s, Encoding.GetEncoding("iso-8859-1"), false); 
+                string temp = sr.ReadToEnd();
+                s.Close();
+                return temp;
+            }
+        }
+
+        // Refuses to connect to this machine and to private networks, but for the addresses
+        // that the setting SVG2JPG_INTERNAL_ADDRESSES (comma-separated) lets through.
+        private static IPEndPoint PublicOnly(ServicePoint sp, IPEndPoint remote, int retryCount) {
+            IPAddress a = remote.Address.IsIPv4MappedToIPv6 ? remote.Address.MapToIPv4() : remote.Address;
+            byte[] b = a.GetAddressBytes();
+            bool isInternal = IPAddress.IsLoopback(a) || a.IsIPv6LinkLocal || a.IsIPv6SiteLocal || a.IsIPv6Multicast
+                || (b.Length == 16 ? (b[0] & 0xFE) == 0xFC || a.Equals(IPAddress.IPv6Any)
+                    : b[0] == 0 || b[0] == 10 || b[0] >= 224 || (b[0] == 100 && (b[1] & 0xC0) == 64) || (b[0] == 169 && b[1] == 254)
+                      || (b[0] == 172 && (b[1] & 0xF0) == 16) || (b[0] == 192 && b[1] == 168));
+            string allowed = Environment.GetEnvironmentVariable("SVG2JPG_INTERNAL_ADDRESSES") ?? "";
+            if (isInternal && Array.IndexOf(allowed.Split(','), a.ToString()) < 0) throw new WebException("Interne Adresse " + a);
+            return null;
         }
     
         private bool IsFile(string FileName)
