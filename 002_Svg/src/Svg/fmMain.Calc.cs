@@ -67,8 +67,7 @@ namespace SVG
 				double rise = SunTime(date.DayOfYear, lat, lon, true), set = SunTime(date.DayOfYear, lat, lon, false);
 				if (double.IsPositiveInfinity(rise)) return "Полярная ночь";
 				if (double.IsNegativeInfinity(rise)) return "Полярный день";
-				return Lines("Восход " + HourMin(Norm360((rise + zone) * 15) / 15), "Заход " + HourMin(Norm360((set + zone) * 15) / 15),
-					"День " + HourMin(Norm360((set - rise) * 15) / 15));
+				return Lines("Восход " + Clock(rise + zone), "Заход " + Clock(set + zone), "День " + Clock(set - rise));
 			});
 		}
 

@@ -110,11 +110,10 @@ namespace SVG
 		static string R1(double v) { return v.ToString("0.0", Inv); }
 		static string Dir(double a) { return R(Norm360(Math.Round(a))); }
 
-		/// <summary>Minutes as "м:сс".</summary>
+		/// <summary>Minutes as "м:сс": the same split as HourMin, one unit lower.</summary>
 		static string MinSec(double min)
 		{
-			long s = (long)Math.Round(Math.Abs(min) * 60);
-			return (min < 0 ? "-" : "") + (s / 60) + ":" + (s % 60).ToString("00");
+			return HourMin(min);
 		}
 
 		/// <summary>Hours as "ч:мм".</summary>
@@ -122,6 +121,12 @@ namespace SVG
 		{
 			long m = (long)Math.Round(Math.Abs(hours) * 60);
 			return (hours < 0 ? "-" : "") + (m / 60) + ":" + (m % 60).ToString("00");
+		}
+
+		/// <summary>Hours wrapped into one day, as "ч:мм".</summary>
+		static string Clock(double hours)
+		{
+			return HourMin(Norm360(hours * 15) / 15);
 		}
 
 		/// <summary>A vector of length len along direction dir (north is real, east imaginary).</summary>

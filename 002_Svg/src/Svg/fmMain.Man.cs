@@ -158,7 +158,7 @@ namespace SVG
 			Calc(tbManRez, () =>
 			{
 				double da = (UnitsMin(tbLt, "Лт") - UnitsMin(tbLo, "Ло")) * Math.Sin(Rad(UnitsMin(tbFsr, "φср")));
-				return "dA = " + (da < 0 ? "-" : "") + HourMin(Math.Abs(da)).Replace(":", "°") + "'";
+				return "dA = " + HourMin(da).Replace(":", "°") + "'";
 			});
 		}
 
@@ -169,7 +169,7 @@ namespace SVG
 				double tv = UnitsMin(tbTV, "Твыл"), trv = UnitsMin(tbTRV, "Тр вылета"), trp = UnitsMin(tbTRP, "Тр посадки");
 				double s = Num(tbSPol, "S"), w = Num(tbWpr, "W"), x = (trv - tv) / (1 / w - (trp - trv) / s);
 				if (!(x >= 0 && x <= s)) return "Встречи нет";
-				return Lines("S = " + R(x) + " км", "T = " + HourMin(Norm360((tv + x / w) * 15) / 15));
+				return Lines("S = " + R(x) + " км", "T = " + Clock(tv + x / w));
 			});
 		}
 

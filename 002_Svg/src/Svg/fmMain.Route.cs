@@ -152,14 +152,15 @@ namespace SVG
 					double us = Triangle(zmpu, (double)r["V"], calm ? 0 : (double)wind["бм"] + 180, calm ? 0 : (double)wind["U"] * 3.6, out w);
 					double t = (double)r["S"] / w * 60;
 					sum += t;
+					double g = g0 - gt * sum / 60;
 					r["МК"] = Norm360(Math.Round(zmpu - us));
 					r["УС"] = Math.Round(us);
 					r["W"] = Math.Round(w);
 					r["t"] = Math.Round(t, 1);
-					r["Gост"] = fuel ? (object)Math.Round(g0 - gt * sum / 60) : DBNull.Value;
+					r["Gост"] = fuel ? (object)Math.Round(g) : DBNull.Value;
 					string ppm = (string)r["ППМ"];
 					mtLines.Add(new[] { ppm, Dir(zmpu - us), R(w), MinSec(t), HourMin(sum / 60) });
-					gLines.Add(new[] { ppm, HourMin(sum / 60), fuel ? R(g0 - gt * sum / 60) : "" });
+					gLines.Add(new[] { ppm, HourMin(sum / 60), fuel ? R(g) : "" });
 				}
 			}
 			catch (ArithmeticException ex)
