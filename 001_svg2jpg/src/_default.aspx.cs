@@ -34,7 +34,6 @@ namespace svg2jpg {
 
             try
             {
-                SvgDocument svgDocument = new SvgDocument();
                 using (Bitmap bitmap = SvgDocument.Open<SvgDocument>(stream).Draw()) bitmap.Save(Response.OutputStream, ImageFormat.Jpeg);
             }
             catch(Exception Ex)

@@ -1,6 +1,5 @@
 #region Using directives
 
-using SVG;
 using Microsoft.WindowsCE.Forms;
 using System;
 using System.ComponentModel;

@@ -25,8 +25,7 @@ namespace Svg.ExtensionMethods
 
             using (Bitmap bitmap = svgDocument.Draw())
             {
-                byte[] imageBytes = ConvertBitmapToByteArray(bitmap);
-                return imageBytes;
+                return ConvertBitmapToByteArray(bitmap);
             }
         }
         
