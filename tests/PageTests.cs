@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The svg2jpg page in its real host (001_svg2jpg/serve.sh: mono-fastcgi-server4 behind nginx),
+    /// The svg2jpg page in its real host (svg2jpg/serve.sh: mono-fastcgi-server4 behind nginx),
     /// fetching an SVG that the test serves itself on loopback: 127.0.0.1 is let through by the
     /// page's setting, 127.0.0.2 is not.
     /// </summary>
@@ -61,7 +61,7 @@ namespace Tests
 
         void Serve(string how)
         {
-            var p = Process.Start(new ProcessStartInfo("bash", Path.Combine(Root, "001_svg2jpg/serve.sh") + " " + pagePort + " " + how) { UseShellExecute = false, RedirectStandardError = true, Environment = { ["SVG2JPG_INTERNAL_ADDRESSES"] = "127.0.0.1" } });
+            var p = Process.Start(new ProcessStartInfo("bash", Path.Combine(Root, "svg2jpg/serve.sh") + " " + pagePort + " " + how) { UseShellExecute = false, RedirectStandardError = true, Environment = { ["SVG2JPG_INTERNAL_ADDRESSES"] = "127.0.0.1" } });
             string error = p.StandardError.ReadToEnd();
             p.WaitForExit();
             Assert.True(p.ExitCode == 0, error);
